@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class controllerSwitcher : MonoBehaviour 
 {
+	zippyController zippy;
+	rageController rage;
+
 	// Use this for initialization
 	void Start () 
 	{
