@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class controllerSwitcher : MonoBehaviour 
+public class controllerSwitcher : MonoBehaviour 
 {
 	zippyController zippy;
 	rageController rage;
